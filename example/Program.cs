@@ -12,7 +12,7 @@ namespace PrireTec.Site.DaoHang.Example
             var child = new SortModel { Id = 2, ParentID = 1, Path = ",1,", Orders = 1, Title = "Search engines", KeyWords = "search", HomeShow = 1, AddTime = now };
             var links = new[]
             {
-                new UrlModel { Id = 1, SortId = 2, Title = "Example search", Url = "https://search.example/", Orders = 1, HomeShow = 1, AddTime = now },
+                new UrlModel { Id = 1, SortId = 2, Title = "Example search", Url = "https://search.example/", Hot = 0, Orders = 1, HomeShow = 1, AddTime = now },
                 new UrlModel { Id = 2, SortId = 2, Title = "Another search", Url = "https://find.example/", Hot = 1, Orders = 2, HomeShow = 1, AddTime = now },
             };
 
